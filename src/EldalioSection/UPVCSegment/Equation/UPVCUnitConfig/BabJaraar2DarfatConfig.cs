@@ -1,0 +1,44 @@
+namespace ClientModel.EldalioSection.UPVCSegment.Equation.UPVCUnitConfig
+{
+    /// <summary>
+    /// Numbers for a BabJaraar2Darfat unit; every field is a non-nullable int.
+    /// </summary>
+    public class BabJaraar2DarfatConfig
+    {
+        public int Dalfa { get; set; }
+        public int SinglePacket { get; set; }
+        public int DoublePacket { get; set; }
+        public int DalfaIron { get; set; }
+        public int DalfaSilk { get; set; }
+        public int Kawitsh { get; set; }
+        public int DalfaIronSilk { get; set; }
+        public int Sakina { get; set; }
+        public int Rails { get; set; }
+        public int SuqasDarfatAlsilk { get; set; }
+        public int Forch { get; set; }
+        public int ForchSilk { get; set; }
+        public int Slick { get; set; }
+        public int SlickOnePlus { get; set; }
+        public int MuqbidBarizFakhir { get; set; }
+        public int MuqbidSilk { get; set; }
+        public int MuqbidGhatis { get; set; }
+        public int MawanieAtribat { get; set; }
+        public int TabatTafrizAmtar { get; set; }
+        public int EajalJaraar100KG { get; set; }
+        public int EajalJaraar50KG { get; set; }
+        public int EajalSilk { get; set; }
+        /// <summary>
+        /// The Sabiliuna fields run from 40 to 180 in steps of 20, one field for each size.
+        /// </summary>
+        public int Sabiliuna40 { get; set; }
+        public int Sabiliuna60 { get; set; }
+        public int Sabiliuna80 { get; set; }
+        public int Sabiliuna100 { get; set; }
+        public int Sabiliuna120 { get; set; }
+        public int Sabiliuna140 { get; set; }
+        public int Sabiliuna160 { get; set; }
+        public int Sabiliuna180 { get; set; }
+        public int SkakJaraar { get; set; }
+        public int TajmieMilyunSilkJaraar { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Core.Interface;
+
+
+namespace ClientModel.EldalioSection.UPVCSegment.UPVCSettings
+{
+    /// <summary>
+    /// A null Id means a new record.
+    /// </summary>
+    public class UPVCGlassTypeViewModel : ICodeInterface
+    {
+        public int? UPVCGlassTypeId { get; set; }
+        public int? Code { get; set; }
+        public string? Name { get; set; }
+    }
+}
